@@ -1,0 +1,9 @@
+namespace AgileUploaderField.Fields
+{
+    /// <summary>
+    /// A field that uploads media to a folder.
+    /// </summary>
+    public class AgileUploaderField
+    {
+    }
+}

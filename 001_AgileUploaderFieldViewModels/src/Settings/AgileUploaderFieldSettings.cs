@@ -1,0 +1,9 @@
+namespace AgileUploaderField.Settings
+{
+    /// <summary>
+    /// Settings of an agile uploader field.
+    /// </summary>
+    public class AgileUploaderFieldSettings
+    {
+    }
+}
